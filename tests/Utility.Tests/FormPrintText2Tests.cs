@@ -78,17 +78,13 @@ namespace Utility.Tests
                 dialog.Pump(() => false, 300);
                 Assert.Equal(new byte[] { 0x41, 0x41, 0x41 }, dialog.Paper(0));
                 Assert.Empty(dialog.Messages);
-            }
-            using (Dialog dialog = new Dialog())
-            {
-                dialog.Get<CheckBox>("checkBoxRecycle").Checked = true;
-                dialog.Get<TextBox>("txtTimeSet").Text = "often";
-                dialog.Get<TextBox>("txtBoxTest").Text = "41";
-                dialog.Click("btnSending");
 
-                Assert.StartsWith(MyResources.enterNumbers, Assert.Single(dialog.Messages));
+                //a bad interval stops the timer, still at 50 ms, before its one message
+                dialog.Get<TextBox>("txtTimeSet").Text = "often";
+                dialog.Click("btnSending");
                 dialog.Pump(() => false, 300);
-                Assert.Empty(dialog.Paper(0));
+                Assert.StartsWith(MyResources.enterNumbers, Assert.Single(dialog.Messages));
+                Assert.Equal(3, dialog.Paper(0).Length);
             }
         }
 

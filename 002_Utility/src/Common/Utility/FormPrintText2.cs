@@ -363,6 +363,7 @@ namespace JalnoTra
             }
             catch ( Exception ex)
             {
+                TimControl.Stop();
                 MessageBox.Show(enterNumbers + ex);
                 return;
             }
