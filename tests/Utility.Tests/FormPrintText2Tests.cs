@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using BRITETO.Printer.PrinterConfigure;
 using Xunit;
@@ -25,6 +26,15 @@ namespace Utility.Tests
                 dialog.ClickAndOpen("btnSelectPath", file);
                 Assert.Equal("0xB2 0xE2 0xCA 0xD4 0x41 ", dialog.Get<TextBox>("txtBoxTest").Text);
                 Assert.Empty(dialog.Messages);
+
+                //a character across the first 1024 bytes stays whole; a file held open elsewhere shows the load error
+                dialog.Get<RadioButton>("rbtnText").Checked = true;
+                File.WriteAllBytes(file, Enumerable.Repeat((byte)0x41, 1023).Concat(new byte[] { 0xB2, 0xE2, 0xCA, 0xD4 }).ToArray());
+                dialog.ClickAndOpen("btnSelectPath", file);
+                Assert.Equal(new string('A', 1023) + "测试", dialog.Get<TextBox>("txtBoxTest").Text);
+                using (File.Open(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                    dialog.ClickAndOpen("btnSelectPath", file);
+                Assert.StartsWith(MyResources.loadFileError, Assert.Single(dialog.Messages));
             }
             Directory.Delete(Path.GetDirectoryName(file), true);
         }
@@ -40,6 +50,9 @@ namespace Utility.Tests
 
                 Assert.Equal(new byte[] { 0xB4, 0xF2, 0xD3, 0xA1, 0x20, 0x4F, 0x4B }, dialog.Paper(7));
                 Assert.Equal(new[] { MyResources.textSendSuccess }, dialog.Messages);
+                //the conversions between text and the form's "0x.. " hex
+                Assert.Equal(dialog.Paper(7), dialog.Form.txtToHex("打印 OK"));
+                Assert.Equal("OK", dialog.Form.hexToTxt(dialog.Form.txtToHexToString("OK")));
             }
         }
 

@@ -54,15 +54,15 @@ namespace JalnoTra
             {
                 txtPath.Text = ofdSelect.FileName; //绑定路径标签为对话框选择的地址
                 string filePath = txtPath.Text.Trim(); //载入文件的地址
-                //文件读写模式
-                using (BinaryReader binReader = new
-                    BinaryReader(File.Open(filePath, FileMode.Open, FileAccess.Read)))
+                try
                 {
-                    int bufferSize = 1024;
-                    byte[] buffer = new byte[bufferSize];
-                    txtBoxTest.Text = "";
-                    try
+                    //文件读写模式
+                    using (BinaryReader binReader = new
+                        BinaryReader(File.Open(filePath, FileMode.Open, FileAccess.Read)))
                     {
+                        int bufferSize = (int)binReader.BaseStream.Length; //整個文件一次解碼，多字節字符不被截斷
+                        byte[] buffer = new byte[bufferSize];
+                        txtBoxTest.Text = "";
                         binReader.BaseStream.Position = 0; //读取位置
                         int length = 0;
                         do
@@ -73,10 +73,10 @@ namespace JalnoTra
                         }
                         while (length != 0 && length >= buffer.Length);
                     }
-                    catch (Exception ex)
-                    {
-                        MessageBox.Show(loadFileError + ex.ToString());
-                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(loadFileError + ex.ToString());
                 }
 
                 btnSending.Focus();
@@ -264,7 +264,7 @@ namespace JalnoTra
             String tempString = "";
 
             txtinfo.Replace("0x", "");
-            string[] strings = txtinfo.Split(new char[] { ' ' });
+            string[] strings = txtinfo.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
             foreach (string str in strings)
             {
@@ -286,7 +286,7 @@ namespace JalnoTra
             String str = "";
             int i = 0;
             int j = 0;
-            byte[] data = new byte[Message.Length];
+            byte[] data = new byte[System.Text.Encoding.GetEncoding(printer.GetLanguageString()).GetByteCount(Message)];
             for (int k = 0; k < data.Length; k++)
             {
                 data[k] = 0x00;
@@ -298,7 +298,7 @@ namespace JalnoTra
             foreach (int br in data)
             {
                 str = String.Format("0x{0:X2}", br) + " ";
-                data[j++] = Convert.ToByte(str);
+                data[j++] = Convert.ToByte(str.Trim(), 16);
             }
             return data;
         }
