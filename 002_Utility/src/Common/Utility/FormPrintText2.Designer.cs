@@ -243,8 +243,8 @@ namespace JalnoTra
             this.Name = "FormPrintText2";
             this.ShowIcon = false;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormPrintText2_FormClosing);
-            this.Load += new System.EventHandler(this.FormPrintTextTest_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FormPrintTextTest_KeyPress);
+            this.Load += new System.EventHandler(this.FormPrintText2_Load);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FormPrintText2_KeyPress);
             this.grpSelect.ResumeLayout(false);
             this.grpSelect.PerformLayout();
             this.ResumeLayout(false);

@@ -135,7 +135,7 @@ namespace JalnoTra
 
                 if (checkBoxClear.Checked && !checkBoxRecycle.Checked)
                 {
-                    FormPrintTextTest_Load(sender, e);
+                    FormPrintText2_Load(sender, e);
                 }
             }
             catch (Exception ex)
@@ -149,7 +149,7 @@ namespace JalnoTra
             this.Close();
         }
 
-        private void FormPrintTextTest_KeyPress(object sender, KeyPressEventArgs e)
+        private void FormPrintText2_KeyPress(object sender, KeyPressEventArgs e)
         {
             //檢測換行
             if (e.KeyChar == '\n')
@@ -161,7 +161,7 @@ namespace JalnoTra
         private void btnClear_Click(object sender, EventArgs e)
         { //清除静态
             SendCount = 0;
-            FormPrintTextTest_Load(sender, e);
+            FormPrintText2_Load(sender, e);
         }
 
         /// <summary>
@@ -169,7 +169,7 @@ namespace JalnoTra
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void FormPrintTextTest_Load(object sender, EventArgs e)
+        private void FormPrintText2_Load(object sender, EventArgs e)
         { //defatult
             SendCount = 0;
             messageInfo = "";
