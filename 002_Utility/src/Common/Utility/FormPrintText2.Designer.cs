@@ -144,7 +144,7 @@ namespace JalnoTra
             this.btnClose.ImageKey = BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
             this.btnClose.Name = "btnClose";
             this.btnClose.UseVisualStyleBackColor = true;
-            this.btnClose.Click += new System.EventHandler(this.btnClose_Click_1);
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // btnClear
             // 

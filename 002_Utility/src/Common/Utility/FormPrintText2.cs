@@ -389,11 +389,6 @@ namespace JalnoTra
             txtPath.Text = "";
         }
 
-        private void btnClose_Click_1(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
         private void MainFormUILanguage()
         {
             btnStart = MyResources.btnStart;
