@@ -260,22 +260,13 @@ namespace JalnoTra
 
         public string hexToTxt(string txtinfo)
         {
-            int tempInt;
             String tempString = "";
 
-            txtinfo.Replace("0x", "");
             string[] strings = txtinfo.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
             foreach (string str in strings)
             {
-                str.Replace("0x", " ");
-                string.Format("0x{0}", str);
-            }
-
-            foreach (string str in strings)
-            {
-                tempInt = Convert.ToInt32(str, 16);
-                tempString += char.ConvertFromUtf32(tempInt);
+                tempString += char.ConvertFromUtf32(Convert.ToInt32(str, 16));
             }
 
             return tempString;
@@ -283,22 +274,16 @@ namespace JalnoTra
 
         public byte[] txtToHex(string Message)
         {
-            String str = "";
             int i = 0;
             int j = 0;
             byte[] data = new byte[System.Text.Encoding.GetEncoding(printer.GetLanguageString()).GetByteCount(Message)];
-            for (int k = 0; k < data.Length; k++)
-            {
-                data[k] = 0x00;
-            }
             foreach (byte br in System.Text.Encoding.GetEncoding(printer.GetLanguageString()).GetBytes(Message))
             {
                 data[i++] = br;
             }
             foreach (int br in data)
             {
-                str = String.Format("0x{0:X2}", br) + " ";
-                data[j++] = Convert.ToByte(str.Trim(), 16);
+                data[j++] = Convert.ToByte(String.Format("0x{0:X2}", br), 16);
             }
             return data;
         }
@@ -355,11 +340,9 @@ namespace JalnoTra
 
         public void timeSend(Boolean timeIsStart)
         {
-            int i = 100;
             try
             {
-                i = Convert.ToInt32(txtTimeSet.Text.Trim());
-                TimControl.Interval = i;
+                TimControl.Interval = Convert.ToInt32(txtTimeSet.Text.Trim());
             }
             catch ( Exception ex)
             {
